@@ -5,7 +5,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// assemblies listed below. Features introduced here default to false, so a derived release
     /// must override each one it supports.
     /// </summary>
-    [global::Siemens.Welrator.Hmi.Device.DeviceInfo("RT", "10.20", "WinCC Client", "15.0.0.0", "MACHINE", "SCADA RT", "15.0.0.0", "Runtime")]
+    [global::Siemens.Welrator.Hmi.Device.Interfaces.Device.DeviceInfo("RT", "10.20", "WinCC Client", "15.0.0.0", "MACHINE", "SCADA RT", "15.0.0.0", "Runtime")]
     public class DeviceProxy_HMIClient_PE1701 : DeviceProxy_HMIClient_PE1610
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// Client station for this release; it mirrors the runtime station of the same release feature
     /// for feature.
     /// </summary>
-    [global::Siemens.Welrator.Hmi.Device.DeviceInfo("RT", "10.20", "WinCC Client", "15.1.0.0", "MACHINE", "SCADA RT", "15.1.0.0", "Runtime")]
+    [global::Siemens.Welrator.Hmi.Device.Interfaces.Device.DeviceInfo("RT", "10.20", "WinCC Client", "15.1.0.0", "MACHINE", "SCADA RT", "15.1.0.0", "Runtime")]
     public class DeviceProxy_HMIClient_PE1711 : DeviceProxy_HMIClient_PE1701
     {
         public virtual bool ES2RT_SupportsSecureCameraControl

@@ -4,7 +4,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// Client station for this release, derived from the previous client release so that its flags
     /// carry over.
     /// </summary>
-    [global::Siemens.Welrator.Hmi.Device.DeviceInfo("RT", "10.20", "WinCC Client", "16.0.0.0", "MACHINE", "SCADA RT", "16.0.0.0", "Runtime")]
+    [global::Siemens.Welrator.Hmi.Device.Interfaces.Device.DeviceInfo("RT", "10.20", "WinCC Client", "16.0.0.0", "MACHINE", "SCADA RT", "16.0.0.0", "Runtime")]
     public class DeviceProxy_HMIClient_PE1810 : DeviceProxy_HMIClient_PE1711
     {
         public virtual bool Device_SupportsDeviceSettings

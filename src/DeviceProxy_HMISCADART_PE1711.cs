@@ -4,7 +4,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// Runtime station for this release; its version in the attribute matches the V15_1 runtime
     /// assemblies below.
     /// </summary>
-    [global::Siemens.Welrator.Hmi.Device.DeviceInfo("RT", "10.10", "WinCC RT Professional", "15.1.0.0", "MACHINE", "SCADA RT", "15.1.0.0", "Runtime")]
+    [global::Siemens.Welrator.Hmi.Device.Interfaces.Device.DeviceInfo("RT", "10.10", "WinCC RT Professional", "15.1.0.0", "MACHINE", "SCADA RT", "15.1.0.0", "Runtime")]
     public class DeviceProxy_HMISCADART_PE1711 : DeviceProxy_HMISCADART_PE1701
     {
         public virtual bool ES2RT_SupportsSecureCameraControl

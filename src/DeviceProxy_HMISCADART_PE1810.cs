@@ -4,7 +4,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
     /// Runtime station for this release; the inherited transfer port stays 5002 because it is not
     /// overridden here.
     /// </summary>
-    [global::Siemens.Welrator.Hmi.Device.DeviceInfo("RT", "10.10", "WinCC RT Professional", "16.0.0.0", "MACHINE", "SCADA RT", "16.0.0.0", "Runtime")]
+    [global::Siemens.Welrator.Hmi.Device.Interfaces.Device.DeviceInfo("RT", "10.10", "WinCC RT Professional", "16.0.0.0", "MACHINE", "SCADA RT", "16.0.0.0", "Runtime")]
     public class DeviceProxy_HMISCADART_PE1810 : DeviceProxy_HMISCADART_PE1711
     {
         public virtual bool Device_SupportsDeviceSettings
