@@ -218,7 +218,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             false;
 
         /// <summary>
-        /// 0x7f is 127; release 11 overrides this with -1 and release 14 with 2000.
+        /// 0x7f is 127; release 12 overrides this with -1 and release 14 with 2000.
         /// </summary>
         public virtual int Font_MaxFontSize =>
             0x7f;

@@ -4,7 +4,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
     /// <summary>
     /// Client profile for release 12; it inherits everything not overridden below from the release
-    /// 4 client profile.
+    /// 11 client profile.
     /// </summary>
     [DeviceInfo("RT", "10.20", "WinCC Client", "12.0.0.0", "MACHINE", "SCADA RT", "12.0", "Runtime")]
     public class DeviceProxy_HMIClient_PE1111 : DeviceProxy_HMIClient_PE0904

@@ -29,7 +29,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
             false;
 
         /// <summary>
-        /// 0x7d0 is 2000, replacing the -1 inherited from release 11.
+        /// 0x7d0 is 2000, replacing the -1 inherited from release 12.
         /// </summary>
         public override int Font_MaxFontSize =>
             0x7d0;
